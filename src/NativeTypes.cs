@@ -1,0 +1,183 @@
+// The types that src/Module1.cs names, each in the namespace the file gives it. Each is in its
+// plainest form, an empty value type, unless a binding's job needs its size or members; those
+// match what the stand-ins in stubs/ keep behind the pointer.
+
+internal struct _s__RTTICompleteObjectLocator { }
+
+internal struct _s__RTTIClassHierarchyDescriptor { }
+
+internal struct _s__RTTIBaseClassDescriptor2 { }
+
+internal struct _s__CatchableType { }
+
+internal struct _s__ThrowInfo { }
+
+internal struct _iobuf { }
+
+internal struct localeinfo_struct { }
+
+internal struct _RTL_CRITICAL_SECTION { }
+
+internal struct _Cvtvec { }
+
+internal struct FrameInfo { }
+
+internal struct tm { }
+
+internal struct tagACTCTXW { }
+
+internal struct sport { }
+
+internal struct lconv { }
+
+internal struct _tiddata { }
+
+internal struct __type_info_node { }
+
+internal struct _EXCEPTION_POINTERS { }
+
+internal struct PMD { }
+
+internal struct HINSTANCE__ { }
+
+internal struct cl { }
+
+internal struct cm { }
+
+internal struct cn { }
+
+internal struct co { }
+
+internal struct cp { }
+
+internal struct cq { }
+
+internal struct cr { }
+
+internal struct cs { }
+
+internal struct ct { }
+
+internal struct cu { }
+
+internal struct cv { }
+
+internal struct cw { }
+
+internal struct cx { }
+
+internal struct cy { }
+
+internal struct cz { }
+
+internal struct da { }
+
+internal struct db { }
+
+internal struct dc { }
+
+internal struct dd { }
+
+internal struct dm { }
+
+internal struct dn { }
+
+internal struct hs { }
+
+internal struct ik { }
+
+internal struct mz { }
+
+internal struct na { }
+
+internal struct nc { }
+
+internal struct nd { }
+
+internal struct ne { }
+
+internal struct ng { }
+
+internal struct nh { }
+
+namespace a
+{
+    internal struct de { }
+
+    internal struct df { }
+
+    internal struct dg { }
+
+    internal struct dh { }
+
+    internal struct di { }
+
+    internal struct dj { }
+
+    internal struct dk { }
+
+    internal struct dl { }
+
+    internal struct es { }
+
+    internal struct hu { }
+
+    internal struct hz { }
+
+    internal struct ib { }
+
+    internal struct ir { }
+
+    internal struct nb { }
+
+    internal struct nf { }
+}
+
+namespace b
+{
+    internal class Progress
+    {
+        internal enum State { }
+    }
+}
+
+namespace vc_attributes
+{
+    internal enum AccessType { }
+
+    internal enum YesNoMaybe { }
+}
+
+namespace std
+{
+    internal struct locale
+    {
+        internal struct facet { }
+
+        internal struct id { }
+
+        internal struct _Locimp { }
+    }
+
+    internal struct bad_alloc { }
+
+    internal struct _Fac_node { }
+
+    internal struct _Lockit { }
+
+    internal struct _Locinfo { }
+
+    internal struct _DebugHeapTag_t { }
+
+    internal struct ios_base { }
+
+    internal struct ar { }
+
+    internal struct bt { }
+
+    internal struct bu { }
+
+    internal struct bz { }
+
+    internal struct cd { }
+}
