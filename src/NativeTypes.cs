@@ -2,6 +2,8 @@
 // plainest form, an empty value type, unless a binding's job needs its size or members; those
 // match what the stand-ins in stubs/ keep behind the pointer.
 
+using System;
+
 internal struct _s__RTTICompleteObjectLocator { }
 
 internal struct _s__RTTIClassHierarchyDescriptor { }
@@ -12,7 +14,14 @@ internal struct _s__CatchableType { }
 
 internal struct _s__ThrowInfo { }
 
-internal struct _iobuf { }
+/// <summary>
+/// The stand-in's FILE record, which holds the glibc stream: one pointer, so that __iob_func() + 1
+/// is stdout.
+/// </summary>
+internal struct _iobuf
+{
+    internal IntPtr stream;
+}
 
 internal struct localeinfo_struct { }
 

@@ -20,7 +20,7 @@ public class ModuleRecordsTests
         IntPtr before;
         fixed (double* p = &Module1.ahz)
         {
-            *p = value;
+            Module1.memcpy(p, &value, sizeof(double));
             before = (IntPtr)p;
         }
         GC.Collect(2, GCCollectionMode.Forced, true, true);

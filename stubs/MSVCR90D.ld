@@ -1,0 +1,24 @@
+/* MSVCR90D.ld: the exports of the MSVCR90D stand-in that C cannot name: the ones glibc names
+ * too, and the decorated C++ names. Read by the gold linker (-fuse-ld=gold). */
+"strlen" = crt_strlen;
+"strcpy" = crt_strcpy;
+"strcmp" = crt_strcmp;
+"strcspn" = crt_strcspn;
+"memcpy" = crt_memcpy;
+"memmove" = crt_memmove;
+"memset" = crt_memset;
+"memchr" = crt_memchr;
+"memcmp" = crt_memcmp;
+"wcslen" = crt_wcslen;
+"malloc" = crt_malloc;
+"free" = crt_free;
+"??3@YAXPAX@Z" = operator_delete;
+"fwrite" = crt_fwrite;
+"fputs" = crt_fputs;
+"fflush" = crt_fflush;
+"fread" = crt_fread;
+"feof" = crt_feof;
+"fclose" = crt_fclose;
+"strtod" = crt_strtod;
+"pow" = crt_pow;
+"clock" = crt_clock;
