@@ -25,19 +25,53 @@ internal struct _iobuf
 
 internal struct localeinfo_struct { }
 
-internal struct _RTL_CRITICAL_SECTION { }
+/// <summary>
+/// What the stand-in keeps in a critical section: a pointer to its recursive mutex.
+/// </summary>
+internal struct _RTL_CRITICAL_SECTION
+{
+    internal IntPtr mutex;
+}
 
-internal struct _Cvtvec { }
+/// <summary>
+/// The conversion settings from _Getcvt: the locale handle and the code page.
+/// </summary>
+internal struct _Cvtvec
+{
+    internal uint handle;
+    internal uint codePage;
+}
 
 internal struct FrameInfo { }
 
-internal struct tm { }
+/// <summary>
+/// The nine standard fields of a broken-down time, as _Strftime reads them.
+/// </summary>
+internal struct tm
+{
+    internal int tm_sec;
+    internal int tm_min;
+    internal int tm_hour;
+    internal int tm_mday;
+    internal int tm_mon;
+    internal int tm_year;
+    internal int tm_wday;
+    internal int tm_yday;
+    internal int tm_isdst;
+}
 
 internal struct tagACTCTXW { }
 
 internal struct sport { }
 
-internal struct lconv { }
+/// <summary>
+/// The leading members of the numeric formatting conventions that localeconv returns.
+/// </summary>
+internal unsafe struct lconv
+{
+    internal sbyte* decimal_point;
+    internal sbyte* thousands_sep;
+}
 
 internal struct _tiddata { }
 
@@ -172,7 +206,13 @@ namespace std
 
     internal struct _Fac_node { }
 
-    internal struct _Lockit { }
+    /// <summary>
+    /// The storage of a lock taken through LockitCtor: the kind of lock it holds.
+    /// </summary>
+    internal struct _Lockit
+    {
+        internal int kind;
+    }
 
     internal struct _Locinfo { }
 

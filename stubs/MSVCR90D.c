@@ -11,7 +11,10 @@
 #define _GNU_SOURCE
 #include <ctype.h>
 #include <errno.h>
+#include <langinfo.h>
+#include <locale.h>
 #include <math.h>
+#include <pthread.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -33,11 +36,36 @@ struct crt_file {
 /* stdin, stdout and stderr, in that order, behind __iob_func. */
 static struct crt_file iob[3];
 
+/* The character class flags of the 256 byte values, behind __pctype_func. */
+enum {
+    UPPER = 0x1, LOWER = 0x2, DIGIT = 0x4, SPACE = 0x8, PUNCT = 0x10, CONTROL = 0x20,
+    BLANK = 0x40, HEX = 0x80, ALPHA = 0x100
+};
+static unsigned short pctype[256];
+
+/* The C locale's day and month names, behind _Gettnames: abbreviated and full days from
+ * Sunday, then abbreviated and full months from January. */
+static struct {
+    const char *short_days[7], *days[7], *short_months[12], *months[12];
+} time_names;
+
 __attribute__((constructor)) static void start(void)
 {
     iob[0].stream = stdin;
     iob[1].stream = stdout;
     iob[2].stream = stderr;
+    for (int c = 0; c < 256; c++)
+        pctype[c] = (isupper(c) ? UPPER : 0) | (islower(c) ? LOWER : 0) | (isdigit(c) ? DIGIT : 0)
+            | (isspace(c) ? SPACE : 0) | (ispunct(c) ? PUNCT : 0) | (iscntrl(c) ? CONTROL : 0)
+            | (isblank(c) ? BLANK : 0) | (isxdigit(c) ? HEX : 0) | (isalpha(c) ? ALPHA : 0);
+    for (int i = 0; i < 7; i++) {
+        time_names.short_days[i] = nl_langinfo(ABDAY_1 + i);
+        time_names.days[i] = nl_langinfo(DAY_1 + i);
+    }
+    for (int i = 0; i < 12; i++) {
+        time_names.short_months[i] = nl_langinfo(ABMON_1 + i);
+        time_names.months[i] = nl_langinfo(MON_1 + i);
+    }
 }
 
 /* After a glibc call that failed, the runtime's errno takes glibc's. */
@@ -281,4 +309,212 @@ int crt_clock(void)
 {
     clock_t ticks = clock();
     return ticks == (clock_t)-1 ? -1 : (int)(ticks / (CLOCKS_PER_SEC / 1000));
+}
+
+/* Characters and locale. */
+
+int crt_isupper(int p0)
+{
+    return isupper(p0);
+}
+
+int crt_islower(int p0)
+{
+    return islower(p0);
+}
+
+int crt_isspace(int p0)
+{
+    return isspace(p0);
+}
+
+int crt_tolower(int p0)
+{
+    return tolower(p0);
+}
+
+unsigned short *__pctype_func(void)
+{
+    return pctype;
+}
+
+/* glibc's lconv begins with the members that the C# lconv holds. */
+struct lconv *crt_localeconv(void)
+{
+    return localeconv();
+}
+
+int ___mb_cur_max_func(void)
+{
+    return (int)MB_CUR_MAX;
+}
+
+unsigned int ___lc_codepage_func(void)
+{
+    return 0;
+}
+
+unsigned int ___lc_collate_cp_func(void)
+{
+    return 0;
+}
+
+/* The locale handle of each category, LC_ALL to LC_TIME: 0, the C locale. */
+static unsigned int lc_handles[6];
+
+unsigned int *___lc_handle_func(void)
+{
+    return lc_handles;
+}
+
+/* The Win32-style string calls, on byte strings (wide 0) or 16-bit unit strings (wide 1). A
+ * length of -1 means zero-terminated. */
+enum { LCMAP_LOWERCASE = 0x100, LCMAP_UPPERCASE = 0x200, NORM_IGNORECASE = 0x1, CT_CTYPE1 = 1 };
+
+static int unit_at(const void *s, int wide, int i)
+{
+    return wide ? ((const wchar16 *)s)[i] : ((const unsigned char *)s)[i];
+}
+
+static int length_of(const void *s, int wide, int length)
+{
+    if (length >= 0)
+        return length;
+    return wide ? (int)utf16_length(s) : (int)strlen(s);
+}
+
+/* A unit mapped as LCMapString flags say; only the byte values have a case here. */
+static int map_unit(unsigned int flags, int c)
+{
+    if (c > 255)
+        return c;
+    if (flags & LCMAP_LOWERCASE)
+        return tolower(c);
+    if (flags & LCMAP_UPPERCASE)
+        return toupper(c);
+    return c;
+}
+
+/* The mapped string with its terminator when the length is -1; with a zero destination size,
+ * only the size needed. */
+static int map_string(unsigned int flags, const void *src, int length, void *dest, int size, int wide)
+{
+    int count = length < 0 ? length_of(src, wide, length) + 1 : length;
+    if (size == 0)
+        return count;
+    if (size < count)
+        return 0;
+    for (int i = 0; i < count; i++) {
+        int c = map_unit(flags, unit_at(src, wide, i));
+        if (wide)
+            ((wchar16 *)dest)[i] = (wchar16)c;
+        else
+            ((char *)dest)[i] = (char)c;
+    }
+    return count;
+}
+
+/* 1, 2 or 3 for less, equal or greater. */
+static int compare_strings(unsigned int flags, const void *s1, int n1, const void *s2, int n2, int wide)
+{
+    n1 = length_of(s1, wide, n1);
+    n2 = length_of(s2, wide, n2);
+    for (int i = 0; i < n1 && i < n2; i++) {
+        int c1 = unit_at(s1, wide, i), c2 = unit_at(s2, wide, i);
+        if (flags & NORM_IGNORECASE) {
+            c1 = map_unit(LCMAP_LOWERCASE, c1);
+            c2 = map_unit(LCMAP_LOWERCASE, c2);
+        }
+        if (c1 != c2)
+            return c1 < c2 ? 1 : 3;
+    }
+    return n1 == n2 ? 2 : n1 < n2 ? 1 : 3;
+}
+
+int __crtLCMapStringA(void *p0, unsigned int p1, unsigned int p2, const char *p3, int p4, char *p5, int p6, int p7, int p8)
+{
+    return map_string(p2, p3, p4, p5, p6, 0);
+}
+
+int __crtLCMapStringW(void *p0, unsigned int p1, unsigned int p2, const wchar16 *p3, int p4, wchar16 *p5, int p6, int p7)
+{
+    return map_string(p2, p3, p4, p5, p6, 1);
+}
+
+int __crtCompareStringA(void *p0, unsigned int p1, unsigned int p2, const char *p3, int p4, const char *p5, int p6, int p7)
+{
+    return compare_strings(p2, p3, p4, p5, p6, 0);
+}
+
+int __crtCompareStringW(void *p0, unsigned int p1, unsigned int p2, const wchar16 *p3, int p4, const wchar16 *p5, int p6, int p7)
+{
+    return compare_strings(p2, p3, p4, p5, p6, 1);
+}
+
+/* CT_CTYPE1: the __pctype_func flags of each unit, with the terminator when the length is -1. */
+int __crtGetStringTypeW(void *p0, unsigned int p1, const wchar16 *p2, int p3, unsigned short *p4, int p5, int p6)
+{
+    if (p1 != CT_CTYPE1)
+        return 0;
+    int count = p3 < 0 ? length_of(p2, 1, p3) + 1 : p3;
+    for (int i = 0; i < count; i++)
+        p4[i] = p2[i] < 256 ? pctype[p2[i]] : 0;
+    return 1;
+}
+
+void *_Gettnames(void)
+{
+    return &time_names;
+}
+
+/* A malloc'd ":short:full" run of the names. */
+static char *join_names(const char *const *short_names, const char *const *names, int count)
+{
+    size_t size = 1;
+    for (int i = 0; i < count; i++)
+        size += strlen(short_names[i]) + strlen(names[i]) + 2;
+    char *joined = malloc(size), *p = joined;
+    for (int i = 0; i < count; i++)
+        p += sprintf(p, ":%s:%s", short_names[i], names[i]);
+    *p = 0;
+    return joined;
+}
+
+char *_Getdays(void)
+{
+    return join_names(time_names.short_days, time_names.days, 7);
+}
+
+char *_Getmonths(void)
+{
+    return join_names(time_names.short_months, time_names.months, 12);
+}
+
+/* The C# tm: the nine standard int fields. */
+struct crt_tm {
+    int tm_sec, tm_min, tm_hour, tm_mday, tm_mon, tm_year, tm_wday, tm_yday, tm_isdst;
+};
+
+unsigned int _Strftime(char *p0, unsigned int p1, const char *p2, const struct crt_tm *p3, void *p4)
+{
+    struct tm time = {
+        .tm_sec = p3->tm_sec, .tm_min = p3->tm_min, .tm_hour = p3->tm_hour,
+        .tm_mday = p3->tm_mday, .tm_mon = p3->tm_mon, .tm_year = p3->tm_year,
+        .tm_wday = p3->tm_wday, .tm_yday = p3->tm_yday, .tm_isdst = p3->tm_isdst,
+    };
+    return (unsigned int)strftime(p0, p1, p2, &time);
+}
+
+/* Locks: one recursive lock for each lock number from 0 to LOCK_COUNT - 1. */
+#define LOCK_COUNT 64
+static pthread_mutex_t locks[LOCK_COUNT] = { [0 ... LOCK_COUNT - 1] = PTHREAD_RECURSIVE_MUTEX_INITIALIZER_NP };
+
+void _lock(int p0)
+{
+    pthread_mutex_lock(&locks[p0]);
+}
+
+void _unlock(int p0)
+{
+    pthread_mutex_unlock(&locks[p0]);
 }

@@ -22,3 +22,8 @@
 "strtod" = crt_strtod;
 "pow" = crt_pow;
 "clock" = crt_clock;
+"isupper" = crt_isupper;
+"islower" = crt_islower;
+"isspace" = crt_isspace;
+"tolower" = crt_tolower;
+"localeconv" = crt_localeconv;
