@@ -42,7 +42,15 @@ internal struct _Cvtvec
     internal uint codePage;
 }
 
-internal struct FrameInfo { }
+/// <summary>
+/// A frame linked by _CreateFrameInfo: the exception object it holds, and the frame linked
+/// before it.
+/// </summary>
+internal unsafe struct FrameInfo
+{
+    internal void* exceptionObject;
+    internal FrameInfo* next;
+}
 
 /// <summary>
 /// The nine standard fields of a broken-down time, as _Strftime reads them.
@@ -60,7 +68,15 @@ internal struct tm
     internal int tm_isdst;
 }
 
-internal struct tagACTCTXW { }
+/// <summary>
+/// What CreateActCtxW reads: the structure's size, its flags and the manifest's path.
+/// </summary>
+internal unsafe struct tagACTCTXW
+{
+    internal uint cbSize;
+    internal uint dwFlags;
+    internal char* lpSource;
+}
 
 internal struct sport { }
 
@@ -79,7 +95,16 @@ internal struct __type_info_node { }
 
 internal struct _EXCEPTION_POINTERS { }
 
-internal struct PMD { }
+/// <summary>
+/// Where a member sits for __AdjustPointer: its displacement, and, when pdisp is not negative,
+/// the place of the virtual base table pointer and the entry in that table.
+/// </summary>
+internal struct PMD
+{
+    internal int mdisp;
+    internal int pdisp;
+    internal int vdisp;
+}
 
 internal struct HINSTANCE__ { }
 
@@ -199,7 +224,14 @@ namespace std
 
         internal struct id { }
 
-        internal struct _Locimp { }
+        /// <summary>
+        /// A locale as the stand-in keeps it: its facets, indexed by facet id.
+        /// </summary>
+        internal unsafe struct _Locimp
+        {
+            internal facet** facets;
+            internal uint facetCount;
+        }
     }
 
     internal struct bad_alloc { }

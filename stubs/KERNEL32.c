@@ -5,13 +5,16 @@
  * failure a function sets errno to the Win32 error code, which .NET reads as the last Win32
  * error of a SetLastError binding. It runs in the "C" locale. */
 #define _GNU_SOURCE
+#include <dlfcn.h>
 #include <errno.h>
 #include <locale.h>
 #include <pthread.h>
 #include <sched.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
+#include <unistd.h>
 #include "utf16.h"
 
 enum {
@@ -94,4 +97,100 @@ void Sleep(unsigned int p0)
     struct timespec left = { p0 / 1000, (long)(p0 % 1000) * 1000000 };
     while (nanosleep(&left, &left) != 0 && errno == EINTR) {
     }
+}
+
+/* Activation contexts. A context counts its references: CreateActCtxW gives one, and each
+ * activation holds one until it is deactivated. A thread's activations are undone most recent
+ * first; their cookies count up across the process. */
+struct actctx_w {
+    unsigned int cbSize;
+    unsigned int dwFlags;
+    const wchar16 *lpSource;
+};
+
+struct context {
+    int references;
+};
+
+struct activation {
+    struct context *context;
+    unsigned int cookie;
+    struct activation *next;
+};
+
+static __thread struct activation *activations;
+static unsigned int last_cookie;
+
+#define INVALID_HANDLE_VALUE ((void *)-1)
+
+void *CreateActCtxW(const struct actctx_w *p0)
+{
+    if (p0->cbSize != sizeof *p0) {
+        errno = ERROR_INVALID_PARAMETER;
+        return INVALID_HANDLE_VALUE;
+    }
+    char *manifest = utf16_to_utf8(p0->lpSource);
+    int missing = access(manifest, F_OK) != 0;
+    free(manifest);
+    if (missing) {
+        errno = ERROR_FILE_NOT_FOUND;
+        return INVALID_HANDLE_VALUE;
+    }
+    struct context *context = malloc(sizeof *context);
+    context->references = 1;
+    return context;
+}
+
+void ReleaseActCtx(void *p0)
+{
+    struct context *context = p0;
+    if (__atomic_sub_fetch(&context->references, 1, __ATOMIC_ACQ_REL) == 0)
+        free(context);
+}
+
+int ActivateActCtx(void *p0, unsigned int *p1)
+{
+    struct activation *activation = malloc(sizeof *activation);
+    activation->context = p0;
+    activation->cookie = __atomic_add_fetch(&last_cookie, 1, __ATOMIC_RELAXED);
+    activation->next = activations;
+    __atomic_add_fetch(&activation->context->references, 1, __ATOMIC_RELAXED);
+    activations = activation;
+    *p1 = activation->cookie;
+    return 1;
+}
+
+int DeactivateActCtx(unsigned int p0, unsigned int p1)
+{
+    struct activation *activation = activations;
+    if (activation == NULL || activation->cookie != p1) {
+        errno = ERROR_INVALID_PARAMETER;
+        return 0;
+    }
+    activations = activation->next;
+    ReleaseActCtx(activation->context);
+    free(activation);
+    return 1;
+}
+
+/* Modules: null names the program itself; a name matches a loaded library by its file name,
+ * or as NAME.so, the way .NET loads NAME. The handle is not counted: the module stays as
+ * loaded. */
+void *GetModuleHandleW(const wchar16 *p0)
+{
+    char *name = utf16_to_utf8(p0);
+    void *handle = dlopen(name, RTLD_LAZY | RTLD_NOLOAD);
+    if (handle == NULL && name != NULL) {
+        char *so_name = malloc(strlen(name) + 4);
+        sprintf(so_name, "%s.so", name);
+        handle = dlopen(so_name, RTLD_LAZY | RTLD_NOLOAD);
+        free(so_name);
+    }
+    free(name);
+    if (handle == NULL) {
+        errno = ERROR_MOD_NOT_FOUND;
+        return NULL;
+    }
+    dlclose(handle);
+    return handle;
 }

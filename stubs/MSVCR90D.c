@@ -15,15 +15,24 @@
 #include <locale.h>
 #include <math.h>
 #include <pthread.h>
+#include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
 #include "utf16.h"
 
-/* The calling thread's runtime data, behind _getptd: its errno. */
+/* A C++ frame that handles an exception: the exception object, and the frame linked before. */
+struct frame_info {
+    void *exception_object;
+    struct frame_info *next;
+};
+
+/* The calling thread's runtime data, behind _getptd: its errno and its list of frames, the
+ * most recent first. */
 struct tiddata {
     int errno_value;
+    struct frame_info *frames;
 };
 
 static __thread struct tiddata ptd;
@@ -43,6 +52,9 @@ enum {
 };
 static unsigned short pctype[256];
 
+/* The per-process cookie that _encode_pointer mixes into a pointer; never zero. */
+static uintptr_t cookie;
+
 /* The C locale's day and month names, behind _Gettnames: abbreviated and full days from
  * Sunday, then abbreviated and full months from January. */
 static struct {
@@ -54,6 +66,7 @@ __attribute__((constructor)) static void start(void)
     iob[0].stream = stdin;
     iob[1].stream = stdout;
     iob[2].stream = stderr;
+    cookie = ((uintptr_t)&cookie ^ (uintptr_t)time(NULL) << 16) | 1;
     for (int c = 0; c < 256; c++)
         pctype[c] = (isupper(c) ? UPPER : 0) | (islower(c) ? LOWER : 0) | (isdigit(c) ? DIGIT : 0)
             | (isspace(c) ? SPACE : 0) | (ispunct(c) ? PUNCT : 0) | (iscntrl(c) ? CONTROL : 0)
@@ -517,4 +530,143 @@ void _lock(int p0)
 void _unlock(int p0)
 {
     pthread_mutex_unlock(&locks[p0]);
+}
+
+/* C++ exceptions and checks. */
+
+void *_getptd(void)
+{
+    return &ptd;
+}
+
+struct frame_info *_CreateFrameInfo(struct frame_info *p0, void *p1)
+{
+    p0->exception_object = p1;
+    p0->next = ptd.frames;
+    ptd.frames = p0;
+    return p0;
+}
+
+void _FindAndUnlinkFrame(struct frame_info *p0)
+{
+    for (struct frame_info **link = &ptd.frames; *link != NULL; link = &(*link)->next) {
+        if (*link == p0) {
+            *link = p0->next;
+            return;
+        }
+    }
+}
+
+/* 1 unless a frame still linked on this thread holds the object. */
+int _IsExceptionObjectToBeDestroyed(void *p0)
+{
+    for (struct frame_info *frame = ptd.frames; frame != NULL; frame = frame->next) {
+        if (frame->exception_object == p0)
+            return 0;
+    }
+    return 1;
+}
+
+/* Where a member sits: mdisp from the object, or, when pdisp is not negative, mdisp from a
+ * virtual base whose offset stands at vdisp in the virtual base table pointed to from pdisp. */
+struct pmd {
+    int mdisp, pdisp, vdisp;
+};
+
+void *__AdjustPointer(void *p0, const struct pmd *p1)
+{
+    char *result = (char *)p0 + p1->mdisp;
+    if (p1->pdisp >= 0) {
+        const char *vbtable = *(const char *const *)((char *)p0 + p1->pdisp);
+        result += p1->pdisp + *(const int *)(vbtable + p1->vdisp);
+    }
+    return result;
+}
+
+/* 0: keep searching for a handler. */
+int __FrameUnwindFilter(void *p0)
+{
+    return 0;
+}
+
+/* ?_ValidateRead@@YAHPBXI@Z and ?_ValidateWrite@@YAHPAXI@Z: any non-null pointer passes. */
+int validate_pointer(const void *p0, unsigned int p1)
+{
+    return p0 != NULL;
+}
+
+/* The name itself, copied into the buffer, or into a malloc'd one when there is none. */
+void *__unDNameHelper(char *p0, const char *p1, int p2, unsigned short p3)
+{
+    if (p0 == NULL)
+        return strdup(p1);
+    snprintf(p0, p2, "%s", p1);
+    return p0;
+}
+
+/* One line on stderr: what happened, and the expression, function, file and line given. */
+static void report(const char *what, const wchar16 *expression, const wchar16 *function, const wchar16 *file, unsigned int line)
+{
+    char *e = utf16_to_utf8(expression), *f = utf16_to_utf8(function), *n = utf16_to_utf8(file);
+    fprintf(stderr, "%s: %s in %s at %s:%u\n", what, e ? e : "", f ? f : "", n ? n : "", line);
+    free(e);
+    free(f);
+    free(n);
+}
+
+void _invalid_parameter(const wchar16 *p0, const wchar16 *p1, const wchar16 *p2, unsigned int p3, unsigned int p4)
+{
+    report("invalid parameter", p0, p1, p2, p3);
+}
+
+/* What does not return: a line on stderr, then glibc's abort. */
+static void fail(const char *message)
+{
+    fprintf(stderr, "%s\n", message);
+    abort();
+}
+
+void _invoke_watson(const wchar16 *p0, const wchar16 *p1, const wchar16 *p2, unsigned int p3, unsigned int p4)
+{
+    report("invalid parameter, ending the process", p0, p1, p2, p3);
+    abort();
+}
+
+void _CxxThrowException(void *p0, void *p1)
+{
+    fail("_CxxThrowException: a native C++ exception cannot cross managed frames here");
+}
+
+/* ?terminate@@YAXXZ */
+void cxx_terminate(void)
+{
+    fail("terminate called");
+}
+
+/* ?_inconsistency@@YAXXZ */
+void cxx_inconsistency(void)
+{
+    fail("the C++ exception frames are inconsistent");
+}
+
+void crt_abort(void)
+{
+    fail("abort called");
+}
+
+/* Module start-up: pointers encoded with the process's cookie. */
+
+void *_encode_pointer(void *p0)
+{
+    return (void *)((uintptr_t)p0 ^ cookie);
+}
+
+void *_decode_pointer(void *p0)
+{
+    return (void *)((uintptr_t)p0 ^ cookie);
+}
+
+void *_encoded_null(void)
+{
+    return (void *)cookie;
 }

@@ -27,3 +27,8 @@
 "isspace" = crt_isspace;
 "tolower" = crt_tolower;
 "localeconv" = crt_localeconv;
+"?_ValidateRead@@YAHPBXI@Z" = validate_pointer;
+"?_ValidateWrite@@YAHPAXI@Z" = validate_pointer;
+"?terminate@@YAXXZ" = cxx_terminate;
+"?_inconsistency@@YAXXZ" = cxx_inconsistency;
+"abort" = crt_abort;

@@ -7,7 +7,9 @@
  * stream objects, counters and locale objects) lives here. It runs in the "C" locale. */
 #define _GNU_SOURCE
 #include <pthread.h>
+#include <stdio.h>
 #include <stdlib.h>
+#include <string.h>
 
 /* Debug operator new, new[] and delete. The blocks come from glibc's heap; the tag, file and
  * line are taken and not kept. */
@@ -90,4 +92,137 @@ void lockit_ctor(struct lockit *p0, int p1)
 void lockit_dtor(struct lockit *p0)
 {
     lockit_dtor_kind(p0->kind);
+}
+
+/* The C++ library's state. Each standard stream and each facet id is one distinct object, which
+ * nothing here reads; each func returns the address of its object. */
+#define OBJECT(name) \
+    static char name##_object; \
+    void *name##_func(void) { return &name##_object; }
+
+OBJECT(cin)
+OBJECT(cout)
+OBJECT(cerr)
+OBJECT(clog)
+OBJECT(wcin)
+OBJECT(wcout)
+OBJECT(wcerr)
+OBJECT(wclog)
+OBJECT(ctype_char_id)
+OBJECT(ctype_ushort_id)
+OBJECT(ctype_wchar_id)
+OBJECT(codecvt_ushort_id)
+OBJECT(codecvt_wchar_id)
+
+/* The counters and flags: one shared copy each. */
+static int ios_index, ios_init_count, locale_id_count;
+static _Bool ios_sync;
+static const int bad_offset = -1;
+static long long fpz;
+
+int *ios_index_func(void)
+{
+    return &ios_index;
+}
+
+_Bool *ios_sync_func(void)
+{
+    return &ios_sync;
+}
+
+int *ios_init_count_func(void)
+{
+    return &ios_init_count;
+}
+
+int *locale_id_count_func(void)
+{
+    return &locale_id_count;
+}
+
+const int *bad_offset_func(void)
+{
+    return &bad_offset;
+}
+
+long long *fpz_func(void)
+{
+    return &fpz;
+}
+
+/* A locale: its facets, indexed by facet id, as the C# _Locimp holds them. */
+struct locimp {
+    void **facets;
+    unsigned int facet_count;
+};
+
+static struct locimp global_locale, classic_locale;
+static struct locimp *classic_locale_pointer = &classic_locale;
+
+struct locimp *get_global_locale(void)
+{
+    return &global_locale;
+}
+
+struct locimp **classic_locale_pointer_func(void)
+{
+    return &classic_locale_pointer;
+}
+
+void locimp_add_facet(struct locimp *p0, void *p1, unsigned int p2)
+{
+    if (p2 >= p0->facet_count) {
+        p0->facets = realloc(p0->facets, (p2 + 1) * sizeof *p0->facets);
+        memset(p0->facets + p0->facet_count, 0, (p2 + 1 - p0->facet_count) * sizeof *p0->facets);
+        p0->facet_count = p2 + 1;
+    }
+    p0->facets[p2] = p1;
+}
+
+/* In place: the object's storage stays the caller's. */
+void locimp_dtor(struct locimp *p0)
+{
+    free(p0->facets);
+    p0->facets = NULL;
+    p0->facet_count = 0;
+}
+
+/* The C locale needs no information built, so both _Locinfo constructors and the destructors
+ * of _Locinfo and ios_base leave the storage as it is. */
+void locinfo_ctor(void *p0, const void *p1)
+{
+}
+
+void destroy_in_place(void *p0)
+{
+}
+
+/* Module start-up and shutdown. */
+
+void validate_language_support(void)
+{
+}
+
+/* The registered uninitializers (System.EventHandler, marshaled as function pointers). */
+static void **uninitializers;
+static unsigned int uninitializer_count;
+
+void register_module_uninitializer(void *p0)
+{
+    uninitializers = realloc(uninitializers, (uninitializer_count + 1) * sizeof *uninitializers);
+    uninitializers[uninitializer_count++] = p0;
+}
+
+void throw_module_load_exception(const char *p0)
+{
+    fprintf(stderr, "module load failed: %s\n", p0);
+    abort();
+}
+
+/* The forms that take an Exception, which .NET on Linux does not marshal: they are never
+ * reached, and end the process as the others do. */
+void throw_nested_module_load_exception(const void *p0, const void *p1)
+{
+    fprintf(stderr, "module load failed\n");
+    abort();
 }
