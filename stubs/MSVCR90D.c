@@ -412,7 +412,7 @@ static int map_unit(unsigned int flags, int c)
  * only the size needed. */
 static int map_string(unsigned int flags, const void *src, int length, void *dest, int size, int wide)
 {
-    int count = length < 0 ? length_of(src, wide, length) + 1 : length;
+    int count = length_of(src, wide, length) + (length < 0);
     if (size == 0)
         return count;
     if (size < count)
@@ -469,7 +469,7 @@ int __crtGetStringTypeW(void *p0, unsigned int p1, const wchar16 *p2, int p3, un
 {
     if (p1 != CT_CTYPE1)
         return 0;
-    int count = p3 < 0 ? length_of(p2, 1, p3) + 1 : p3;
+    int count = length_of(p2, 1, p3) + (p3 < 0);
     for (int i = 0; i < count; i++)
         p4[i] = p2[i] < 256 ? pctype[p2[i]] : 0;
     return 1;
