@@ -19,7 +19,7 @@ internal static unsafe class Program
         byte[] text = Encoding.UTF8.GetBytes(args[1] + "\0");
         var buffer = new byte[text.Length];
         fixed (char* path = args[0], write = "wb", read = "rb")
-        fixed (byte* line = text, back = buffer)
+        fixed (byte* line = text, back = buffer, digits = "0123456789\0"u8)
         {
             _iobuf* file = Module1._wfopen(path, write);
             if (file == null)
@@ -52,7 +52,8 @@ internal static unsafe class Program
                     continue;
                 sbyte* end;
                 double value = Module1.strtod(s + i, &end);
-                if (end != s + i)
+                // strtod also reads the words "inf" and "nan" after a space: a number has a digit
+                if (end != s + i && Module1.strcspn(s + i, (sbyte*)digits) < end - (s + i))
                 {
                     number = value.ToString(CultureInfo.InvariantCulture);
                     break;
