@@ -1250,7 +1250,7 @@ internal partial class Module1
     internal static std.bad_alloc axs;
     
     [FixedAddressValueType()]
-    internal static unsafe std.bz* azi;
+    internal static unsafe std.ostream* azi;
     
     [FixedAddressValueType()]
     internal static unsafe std.locale.id* azk;
@@ -1271,7 +1271,7 @@ internal partial class Module1
     internal static cy azt;
     
     [FixedAddressValueType()]
-    internal static unsafe std.cd* azu;
+    internal static unsafe std.wostream* azu;
     
     [FixedAddressValueType()]
     internal static vc_attributes.AccessType azw;
@@ -1283,7 +1283,7 @@ internal partial class Module1
     internal static _s__RTTIBaseClassDescriptor2 azz;
     
     [FixedAddressValueType()]
-    internal static unsafe std.bu* baa;
+    internal static unsafe std.wistream* baa;
     
     [FixedAddressValueType()]
     internal static a.dk bac;
@@ -1316,7 +1316,7 @@ internal partial class Module1
     internal static _s__RTTICompleteObjectLocator bas;
     
     [FixedAddressValueType()]
-    internal static unsafe std.bt* baw;
+    internal static unsafe std.istream* baw;
     
     [FixedAddressValueType()]
     internal static _s__RTTIBaseClassDescriptor2 bay;
@@ -1328,7 +1328,7 @@ internal partial class Module1
     internal static vc_attributes.AccessType bbb;
     
     [FixedAddressValueType()]
-    internal static unsafe std.bz* bbd;
+    internal static unsafe std.ostream* bbd;
     
     [FixedAddressValueType()]
     internal static vc_attributes.AccessType bbf;
@@ -1400,7 +1400,7 @@ internal partial class Module1
     internal static unsafe int* bcx;
     
     [FixedAddressValueType()]
-    internal static unsafe std.bz* bcz;
+    internal static unsafe std.ostream* bcz;
     
     [FixedAddressValueType()]
     internal static unsafe std.locale.id* bdb;
@@ -1412,10 +1412,10 @@ internal partial class Module1
     internal static _s__RTTIClassHierarchyDescriptor bdf;
     
     [FixedAddressValueType()]
-    internal static unsafe std.cd* bdh;
+    internal static unsafe std.wostream* bdh;
     
     [FixedAddressValueType()]
-    internal static unsafe std.cd* bdl;
+    internal static unsafe std.wostream* bdl;
     
     [FixedAddressValueType()]
     internal static cs bes;
@@ -3451,11 +3451,11 @@ internal partial class Module1
     /// </summary>
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Cin_func@std@@YAAAV?$basic_istream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.bt* CinFunc();
+    public extern static unsafe std.istream* CinFunc();
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Wclog_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.cd* WclogFunc();
+    public extern static unsafe std.wostream* WclogFunc();
 
     /// <summary>
     /// Each Id export returns the runtime-owned locale id for one facet type. Pass its address when
@@ -3471,7 +3471,7 @@ internal partial class Module1
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Wcerr_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.cd* WcerrFunc();
+    public extern static unsafe std.wostream* WcerrFunc();
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Id_func@?$ctype@G@std@@SAAAVid@locale@2@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -3479,7 +3479,7 @@ internal partial class Module1
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Cout_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.bz* CoutFunc();
+    public extern static unsafe std.ostream* CoutFunc();
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Id_func@?$ctype@_W@std@@SAAAVid@locale@2@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -3491,7 +3491,7 @@ internal partial class Module1
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Clog_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.bz* ClogFunc();
+    public extern static unsafe std.ostream* ClogFunc();
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Id_func@?$codecvt@GDH@std@@SAAAVid@locale@2@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -3499,11 +3499,11 @@ internal partial class Module1
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Cerr_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.bz* CerrFunc();
+    public extern static unsafe std.ostream* CerrFunc();
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Wcin_func@std@@YAAAV?$basic_istream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.bu* WcinFunc();
+    public extern static unsafe std.wistream* WcinFunc();
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Id_func@?$ctype@D@std@@SAAAVid@locale@2@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
@@ -3511,7 +3511,7 @@ internal partial class Module1
 
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Wcout_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.cd* WcoutFunc();
+    public extern static unsafe std.wostream* WcoutFunc();
 
     /// <summary>
     /// Returns the length of the leading run of p0 that contains no character from p1. For "abc,d"
@@ -3567,7 +3567,7 @@ internal partial class Module1
     /// </summary>
     [DllImport("msvcm90d.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPAV12@ABV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@2@@Z", SetLastError = true)]
     [System.Security.SuppressUnmanagedCodeSecurity]
-    public extern static unsafe void LocinfoCtor(std._Locinfo*p0, std.ar*p1);
+    public extern static unsafe void LocinfoCtor(std._Locinfo*p0, std.@string*p1);
 
     /// <summary>
     /// Same pairing rule as the other LocinfoCtor. Here p1 is a zero-terminated locale name.

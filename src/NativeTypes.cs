@@ -252,13 +252,13 @@ namespace std
 
     internal struct ios_base { }
 
-    internal struct ar { }
+    internal struct @string { }
 
-    internal struct bt { }
+    internal struct istream { }
 
-    internal struct bu { }
+    internal struct wistream { }
 
-    internal struct bz { }
+    internal struct ostream { }
 
-    internal struct cd { }
+    internal struct wostream { }
 }
