@@ -1,5 +1,5 @@
 // The types that src/Module1.cs names, each in the namespace the file gives it. Each is in its
-// plainest form, an empty value type, unless a binding's job needs its size or members; those
+// plainest form, an empty value type, unless a binding's callers need its size or members; those
 // match what the stand-ins in stubs/ keep behind the pointer.
 
 using System;
